@@ -8,9 +8,7 @@ namespace Method
         {
             Console.WriteLine("This performs basics arithmetic Expression");//writing note
             Console.Write("For Addition select 1: \nFor Subtraction select 2\nFor Multiplication select 3 \nFor Division select 4\n");// creating choice note
-            // char.Parse throws unless the line is exactly one character, so "12" or an empty line
-            // stops the program.
-            char Choose = char.Parse(Console.ReadLine());// It will read the input for choose
+            char.TryParse(Console.ReadLine(), out char Choose);// It will read the input for choose
             Console.Write("Enter the First Number:");// ASKING FOR the first number
             int firstnumber = int.Parse(Console.ReadLine());
             Console.Write("Enter the Second Number:");// ASKING FOR the second number

@@ -14,7 +14,7 @@ namespace Method.Tests
         [InlineData("3", "7", "2", "14")]
         [InlineData("4", "7", "2", "3")]
         [InlineData("4", "7", "0", "Cannot divide by zero")]
-        [InlineData("5", "7", "2", "This is out of the context")]
+        [InlineData("12", "7", "2", "This is out of the context")]
         public void MainPrintsTheAnswerToTheChoice(string Choose, string firstnumber, string secondnumber, string expected)
         {
             Console.SetIn(new StringReader(Choose + "\n" + firstnumber + "\n" + secondnumber + "\n\n"));
