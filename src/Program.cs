@@ -44,8 +44,7 @@ namespace Method
         }   
         static void Multiplication(int FirstValue, int SecondNumber)
         {
-            // Overflow wraps silently in unchecked code, so 65536 * 65536 prints 0.
-            int Result = FirstValue * SecondNumber;
+            long Result = (long)FirstValue * SecondNumber;
             Console.WriteLine(Result);
         }
         

@@ -11,7 +11,7 @@ namespace Method.Tests
         [Theory]
         [InlineData("1", "7", "2", "9")]
         [InlineData("2", "7", "2", "5")]
-        [InlineData("3", "7", "2", "14")]
+        [InlineData("3", "65536", "65536", "4294967296")]
         [InlineData("4", "7", "2", "3")]
         [InlineData("4", "7", "0", "Cannot divide by zero")]
         [InlineData("12", "7", "2", "This is out of the context")]
